@@ -1,0 +1,12 @@
+namespace Models
+{
+    public class BaseUpdatableModel
+    {
+        public string[] UpdateableColumns { get; set; }
+
+        public BaseUpdatableModel()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Models
+{
+    public enum AccumType
+    {
+        Amount = 0,
+        Menu = 1
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum AccountingSystemEnum
+    {
+        QuickbooksLocal
+    }
+}

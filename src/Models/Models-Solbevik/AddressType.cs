@@ -1,0 +1,4 @@
+namespace Models
+{
+    public enum AddressTypes { Home, Work, Delivery }
+}

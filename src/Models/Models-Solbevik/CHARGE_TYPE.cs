@@ -1,0 +1,8 @@
+namespace Models.Enum
+{
+    public enum CHARGE_TYPE
+    {
+        SURCHARGE,
+        DELIVERY_CHARGE
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models.Enum
+{
+    public enum EmpRulesEnum
+    {
+        Cashier,
+        Waiter,
+        Driver
+    }
+}

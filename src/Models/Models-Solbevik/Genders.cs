@@ -1,0 +1,4 @@
+namespace Models
+{
+    public enum Genders { Female, Male, NotUse }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Models.IntegrationAccSystem.DataModels.Enum
+{
+    public enum QuickbooksItemClasses
+    {
+        Service,
+        Inventory_Part,
+        Non_Inventory_Part
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models.IntegrationAccSystem.DataModels
+{
+    public class RefundInvoice : VoidInvoice
+    {
+
+    }
+}

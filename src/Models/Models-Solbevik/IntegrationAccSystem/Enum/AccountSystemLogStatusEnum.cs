@@ -1,0 +1,12 @@
+using System;
+
+namespace Models.IntegrationAccSystem.Enum
+{
+    public enum AccountSystemLogStatusEnum
+    {
+        Pending,       
+        Done,
+        Error,
+        Working
+    }
+}

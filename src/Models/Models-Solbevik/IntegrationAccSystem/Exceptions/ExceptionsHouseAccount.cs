@@ -1,0 +1,11 @@
+using System;
+
+namespace Models.IntegrationAccSystem.Exceptions
+{
+    public class PaymentException : Exception
+    {
+        public PaymentException(string message, Exception ex) : base(message,ex)
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Models.IntegrationAccSystem.ParametersEnum
+{
+    public enum InvoiceFetchParameters
+    {
+        JustInvoice,
+        IncludeLines
+    }
+}

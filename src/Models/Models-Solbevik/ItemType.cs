@@ -1,0 +1,11 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum ItemType
+    {
+        MenuItem,
+        InvItemNonSalable,
+        InvItemSalable
+    }
+}

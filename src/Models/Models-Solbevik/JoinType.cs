@@ -1,0 +1,12 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum JoinType
+    {
+        LeftJoin,
+        InnerJoin,
+        RightJoin,
+        CrossJoin
+    }
+}

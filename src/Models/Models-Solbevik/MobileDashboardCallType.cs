@@ -1,0 +1,9 @@
+namespace Models.Enum
+{
+    public enum MobileDashboardCallType
+    {
+        All,
+        ChartsOnly,
+        TopLowItemsAndCategoriesOnly
+    }
+}

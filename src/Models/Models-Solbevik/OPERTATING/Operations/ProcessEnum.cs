@@ -1,0 +1,10 @@
+namespace Models.OPERTATING.Operations
+{
+    public enum PurchaseType
+    {
+        NewPurchase = 23,
+        Adjust = 'P',
+        Dispose = 'X',
+        MainOfficeTransfer = 'Z'
+    }
+}

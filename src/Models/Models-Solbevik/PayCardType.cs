@@ -1,0 +1,10 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum PayCardType
+    {
+      CreditCard=1,
+      DebitCard=2
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum PayStatusEnum
+    {
+        Unpaid,
+        Paid
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum PaymentMethodsEnum
+    {
+        CASH
+       ,CARD
+       ,CHECK
+       ,GIFTCARD
+       ,INHOUSE
+       ,POINT
+       ,COUPON
+    }
+}

@@ -1,0 +1,4 @@
+namespace Models
+{
+    public enum PhoneTypes { Cellphone, Home, Work, eMail, SNS }
+}

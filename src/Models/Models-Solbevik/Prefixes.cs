@@ -1,0 +1,4 @@
+namespace Models
+{
+    public enum Prefixes { Dr, Mr, Ms, Msr, Miz, Professor, NotUse }
+}

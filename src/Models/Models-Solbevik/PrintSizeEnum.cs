@@ -1,0 +1,12 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum PrintSizeEnum
+    {
+        DefaultSize,
+        ReceiptSize,
+        OrderSize,
+        KitchenSize
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum SelectedPeriodTabEnum
+    {
+        Week,
+        Month,
+        Year,
+        Custom
+    }
+}

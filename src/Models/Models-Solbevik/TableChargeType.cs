@@ -1,0 +1,12 @@
+using System;
+
+namespace Models.Enum
+{
+    public enum TableChargeType
+    {
+        NoCharge,
+        HourlyCharge,
+        FixedCharge,
+        OrderAmountCharge
+    }
+}

@@ -1,0 +1,8 @@
+namespace Models.Enum
+{
+    public enum TableJoin
+    {
+        Promotion,
+        Customer
+    }
+}

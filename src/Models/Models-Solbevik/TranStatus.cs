@@ -1,0 +1,4 @@
+namespace Models
+{
+    public enum TranStatus { New, CheckedIn, Closed, Cancelled }
+}
