@@ -59,6 +59,23 @@ namespace Models.Tests
         }
 
         [Fact]
+        public void SixArgumentConstructorPutsGroupCodeFirst()
+        {
+            KitchenMemos memo = new KitchenMemos("G1", "01", "002", "No onion", true, true);
+
+            Assert.Equal("01002", memo.GetKitchenMemoCode);
+            Assert.Equal("G1", memo.GetKitchenGroupCode);
+            Assert.Equal("No onion", memo.GetKitchenMemo);
+            Assert.True(memo.IsSelected);
+            Assert.True(memo.IsUserInput);
+
+            MenuItem item = new MenuItem("1", "0", "1", "A100", "Burger");
+            item.AddKitchenMemo(memo);
+            Assert.NotNull(item["01002"]);
+            Assert.Equal(1, item.GetCountInKitchenMemo("G1"));
+        }
+
+        [Fact]
         public void SetCodeSplitsFiveCharactersAndIgnoresShorterCodes()
         {
             KitchenMemos memo = new KitchenMemos("01", "002", "G1");

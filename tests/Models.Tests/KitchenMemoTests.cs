@@ -100,7 +100,7 @@ namespace Models.Tests
         public void PrinterCodeKM999FindsTheMemoWithoutCode()
         {
             MenuItem item = new MenuItem("1", "0", "1", "A100", "Burger");
-            item.AddKitchenMemo(new KitchenMemos(string.Empty, string.Empty, "G9", "Well done", true, true));
+            item.AddKitchenMemo(new KitchenMemos("G9", string.Empty, string.Empty, "Well done", true, true));
             item.AddKitchenMemo(Memo("01002", "G1", "No onion"));
 
             Assert.Equal("Well done", item["KM999"].GetKitchenMemo);

@@ -34,7 +34,7 @@ namespace Models.KitchenMemo
         }
 
         public KitchenMemos() { }
-        public KitchenMemos(string gCode, string bashCode, string basdCode, string mName, bool isSelected, bool isUserInput) : this(gCode, bashCode, basdCode, mName, isSelected) { _isUserInput = isUserInput; }
+        public KitchenMemos(string gCode, string bashCode, string basdCode, string mName, bool isSelected, bool isUserInput) : this(bashCode, basdCode, gCode, mName, isSelected) { _isUserInput = isUserInput; }
 
         public string GetKitchenMemo
         {
