@@ -29,6 +29,7 @@ namespace Models.Tests
             Assert.Equal("20240115", id.SaleDate);
             Assert.Equal("00012", id.CheckNo);
             Assert.Equal(new OrderID("20240115", "00012"), id);
+            Assert.Equal(id, OrderID.Parse("2024011500012"));
             Assert.Equal(new OrderID("20240115", "00012").GetHashCode(), id.GetHashCode());
             Assert.NotEqual(new OrderID("20240115", "00013"), id);
             Assert.False(id.Equals(null));
