@@ -12,6 +12,15 @@ namespace Models.Tests
             return new KitchenMemos(code, gCode, name, true);
         }
 
+        private static MenuItem BurgerWithThreeMemos()
+        {
+            MenuItem item = new MenuItem("1", "0", "1", "A100", "Burger");
+            item.AddKitchenMemo(Memo("01001", "G1", "banana"));
+            item.AddKitchenMemo(Memo("01002", "G1", "Cherry"));
+            item.AddKitchenMemo(Memo("02001", "G2", "apple"));
+            return item;
+        }
+
         [Fact]
         public void MenuItemKeepsItsOwnCopyOfEachMemoAndUpdatesItByCode()
         {
@@ -37,12 +46,9 @@ namespace Models.Tests
         [Fact]
         public void MenuItemRemovesMemosByMemoByCodeAndAll()
         {
-            MenuItem item = new MenuItem("1", "0", "1", "A100", "Burger");
-            item.AddKitchenMemo(Memo("01001", "G1", "A"));
-            item.AddKitchenMemo(Memo("01002", "G1", "B"));
-            item.AddKitchenMemo(Memo("02001", "G2", "C"));
+            MenuItem item = BurgerWithThreeMemos();
 
-            Assert.True(item.RemoveKitchenMemo(Memo("01001", "G1", "A")));
+            Assert.True(item.RemoveKitchenMemo(Memo("01001", "G1", "banana")));
             Assert.True(item.RemoveKitchenMemo("01002"));
             Assert.False(item.RemoveKitchenMemo("01002"));
             Assert.False(item.RemoveKitchenMemo((string)null));
@@ -56,10 +62,7 @@ namespace Models.Tests
         [Fact]
         public void CountsPerGroupAndSortsByNameIgnoringCase()
         {
-            MenuItem item = new MenuItem("1", "0", "1", "A100", "Burger");
-            item.AddKitchenMemo(Memo("01001", "G1", "banana"));
-            item.AddKitchenMemo(Memo("01002", "G1", "Cherry"));
-            item.AddKitchenMemo(Memo("02001", "G2", "apple"));
+            MenuItem item = BurgerWithThreeMemos();
 
             Assert.Equal(2, item.GetCountInKitchenMemo("G1"));
             Assert.Equal(1, item.GetCountInKitchenMemo("G2"));
