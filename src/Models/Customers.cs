@@ -371,7 +371,7 @@ namespace Models
             if (this.m_LastName.Trim() != string.Empty)
                 _name = _name + " " + this.m_LastName.Trim();
 
-            return _name;
+            return _name.TrimStart();
         }
     }
 }

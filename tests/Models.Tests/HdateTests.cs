@@ -20,12 +20,14 @@ namespace Models.Tests
         }
 
         [Fact]
-        public void UnreadableEightCharacterDateFallsBackToNow()
+        public void UnreadableDateFallsBackToNow()
         {
             DateTime before = DateTime.Now;
             DateTime result = "2024AB15".ToHdateDateTime();
+            DateTime unreadable = "not a date".ToHdateDateTime();
 
             Assert.InRange(result, before, DateTime.Now);
+            Assert.InRange(unreadable, before, DateTime.Now);
         }
 
         [Fact]

@@ -121,7 +121,7 @@ namespace Models.CSharp
             {
                 DateTime hdate  = DateTime.Now;
 
-                if (DateTime.TryParse(str, out hdate)) return hdate;
+                if (DateTime.TryParse(str, out DateTime parsed)) return parsed;
 
                 if (str.Length == 8)
                 {
