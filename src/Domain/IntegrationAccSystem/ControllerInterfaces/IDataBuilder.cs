@@ -6,11 +6,11 @@ namespace Models.IntegrationAccSystem.ControllerInterfaces
 {
     public interface IDataBuilder
     {
-        Models.IntegrationAccSystem.DataModels.Invoice MakeInvoice(Models.IntegrationAccSystem.DataModels.SaleIDAccounting saleIDAccounting);
-        Models.IntegrationAccSystem.DataModels.RefundInvoice MakeRefundInvoiceLines(Models.IntegrationAccSystem.DataModels.SaleIDAccounting saleIDAccounting);
-        Models.IntegrationAccSystem.DataModels.VoidInvoice MakeVoidInvoiceLines(Models.IntegrationAccSystem.DataModels.SaleIDAccounting saleIDAccounting);
-        Models.IntegrationAccSystem.DataModels.Customer MakeCustomer(string customerCode);
-        Models.IntegrationAccSystem.DataModels.MenuItem MakeMenuItem(string name1);
+        Invoice MakeInvoice(SaleIDAccounting saleIDAccounting);
+        RefundInvoice MakeRefundInvoiceLines(SaleIDAccounting saleIDAccounting);
+        VoidInvoice MakeVoidInvoiceLines(SaleIDAccounting saleIDAccounting);
+        Customer MakeCustomer(string customerCode);
+        MenuItem MakeMenuItem(string name);
         PaymentMethod[] MakePaymentsMethodHouseAccount(HAPaymentID paymentID);
         PaymentMethod[] MakePaymentsMethod(SaleIDAccounting saleIDAccounting);
 
