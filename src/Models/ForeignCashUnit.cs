@@ -32,9 +32,7 @@ namespace Models
         public double Total
         {
             get {
-                double _unit = this.Unit;
-                int _qty = this.Qty;
-                return _unit * _qty;
+                return this.Unit * this.Qty;
             }
         }
         public CashUnits()

@@ -60,7 +60,7 @@ namespace Models
         public double pre_saletotal = 0;
         public double cashinamt = 0;
         public double etotal = 0;
-        public System.Collections.ArrayList cashunit = new System.Collections.ArrayList();
+        public ArrayList cashunit = new ArrayList();
         public double mnalcash = 0;
         public double cashoutamt = 0;
         public double checkamt = 0;

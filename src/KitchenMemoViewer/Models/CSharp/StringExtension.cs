@@ -72,15 +72,15 @@ namespace Models.CSharp
                     {
                         if (value != null && !string.IsNullOrEmpty(value.ToString()))
                         {
-                            var isBool = value != null ? value.ToString() : null;
+                            var sqlValue = value.ToString();
 
                             if (value.GetType() == typeof(bool))
-                                isBool = (bool)value ? "1" : "0";
+                                sqlValue = (bool)value ? "1" : "0";
 
                             sb.AppendLine(
                                     string.Format(", {0} = N'{1}'"
                                                 , attr.ColumnName
-                                                , isBool.Replace("'", "''")));
+                                                , sqlValue.Replace("'", "''")));
                         }
                         else
                         {
@@ -119,8 +119,6 @@ namespace Models.CSharp
         {
             try
             {
-                DateTime hdate  = DateTime.Now;
-
                 if (DateTime.TryParse(str, out DateTime parsed)) return parsed;
 
                 if (str.Length == 8)
@@ -131,7 +129,7 @@ namespace Models.CSharp
                                 int.Parse(str.Substring(6, 2)));
                 }
 
-                return hdate;
+                return DateTime.Now;
             }
             catch { return DateTime.Now; }
         }
